@@ -110,7 +110,7 @@ namespace ExifChecker
             try
             {
                 stream = File.OpenRead(imagename);
-                image = Image.FromStream(stream, true, false);
+                image = Image.FromFile(imagename);
                 int encoding;
                 foreach (PropertyItem pr in image.PropertyItems)//その写真に入っている全部のタグの値をとれる
                 {
@@ -129,7 +129,7 @@ namespace ExifChecker
                             {
                                 string line = sr.ReadLine();
 
-                                Match result = Regex.Match(line, @"(?<=" + pr.Id.ToString() + @",)\S+");
+                                Match result = Regex.Match(line, @"(?<=^" + pr.Id.ToString() + @",)\S+");
                                 if (result.Value.ToString() != "")
                                 {
                                     ans = result.Value.ToString();
