@@ -37,6 +37,7 @@ namespace ExifChecker
                 ControlStyles.DoubleBuffer, true);
 
             InitializeComponent();
+            CreateHandle(); //Monoではハンドル作成中にInvokeRequiredがfalseのままになるため、スレッド開始前に作成
             start();
         }
 
