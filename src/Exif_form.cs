@@ -105,8 +105,16 @@ namespace ExifChecker
                     Error_load = true;
                 }
             }
+            if (Error_load == false && Directory.Exists(dn) == false)
+            {
+                this.Invoke(new MethodInvoker(() => { messages("指定したディレクトリは存在しません。"); }));
+                Error_load = true;
+            }
             if (Error_load == true)
+            {
                 this.Invoke(new MethodInvoker(() => { close(); }));
+                return;
+            }
 
             queues = new Queue();
             TraverseTree(dn);
@@ -121,6 +129,7 @@ namespace ExifChecker
             {
                 this.Invoke(new MethodInvoker(() => { messages("jpg画像がありません。"); }));
                 this.Invoke(new MethodInvoker(() => { close(); }));
+                return;
             }
             //表示可能
             if(leng%8 != 0)
