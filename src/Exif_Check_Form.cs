@@ -31,6 +31,7 @@ namespace ExifChecker
                 {
                     PropertyItem pp = image.PropertyItems[wow];//入っているかと対応するindexまでとってける
                     byte[] jpgThumbnailData = pp.Value;//value値としてデータがはいってる
+                    image.Dispose();
                     image = (Image)imgcv.ConvertFrom(jpgThumbnailData);
 
                     tft = true;
@@ -39,6 +40,7 @@ namespace ExifChecker
                 {
                     //もしサムネイル入ってなかったら
                     //普通に開いて、sizeを小さくする
+                    image.Dispose();
                     image = Image.FromFile(imagename);
                 }
                 float hoge1, hoge2;
@@ -135,6 +137,7 @@ namespace ExifChecker
                                     ans = result.Value.ToString();
                                 }
                             }
+                            sr.Close();
                             if (ans.Contains("(ASCII)")) encoding = 65001;
                             if (ans.Contains("(SHIFT-JIS)")) encoding = 932;
                             if (ans.Contains("(UNICODE)")) encoding = 1200;

@@ -215,12 +215,14 @@ namespace ExifChecker
                     PropertyItem pi = img.PropertyItems[ndx];
                     byte[] rotint = pi.Value;
                     
+                    img.Dispose();
                     img = (Image)converter.ConvertFrom(rotint);
                     
                     flag = true;
                 }
                 else
                 {
+                    img.Dispose();
                     img = Image.FromFile(jpgFiles[num]);
                 }             
 

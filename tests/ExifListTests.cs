@@ -16,6 +16,8 @@ namespace ExifChecker.Tests
             Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
             Exif_Check_Form form = new Exif_Check_Form(Path.GetFullPath("exif_test.jpg"));
             RichTextBox text = Field<RichTextBox>(form, "richTextBox1");
+            //読み終えたexif_info.csvは閉じられている
+            using (new FileStream("exif_info.csv", FileMode.Open, FileAccess.Read, FileShare.None)) { }
 
             Assert.Contains("Make  ID: 271  Type: 2  Value: TestCam\n", text.Text);
             Assert.Contains("ExposureTime  ID: 33434  Type: 5  Value:  1/125", text.Text);
