@@ -82,6 +82,11 @@ namespace ExifChecker
                     this.Invoke(new MethodInvoker(() => { messages("ドライブの準備ができていません。"); }));
                     Error_load = true;
                 }
+                else if (Directory.Exists(dn) == false)
+                {
+                    this.Invoke(new MethodInvoker(() => { messages("指定したディレクトリは存在しません。"); }));
+                    Error_load = true;
+                }
             }
             catch
             {
@@ -104,11 +109,6 @@ namespace ExifChecker
                     this.Invoke(new MethodInvoker(() => { messages("エラー　原因を特定できません。"); }));
                     Error_load = true;
                 }
-            }
-            if (Error_load == false && Directory.Exists(dn) == false)
-            {
-                this.Invoke(new MethodInvoker(() => { messages("指定したディレクトリは存在しません。"); }));
-                Error_load = true;
             }
             if (Error_load == true)
             {
