@@ -19,22 +19,22 @@ namespace ExifChecker
             Image image = null;
             Image newImage = null;
             ImageConverter imgcv = new ImageConverter();
-            bool tft = false;
+            bool use_thumbnail = false;
             try
             {
                 stream = File.OpenRead(imagename);
                 image = Image.FromStream(stream, false, false);
                 int[] listArr = image.PropertyIdList;//プロパティIDのリスト
-                int wow = Array.IndexOf(listArr, 0x501B);//確認したいプロパティIDを指定
+                int ndx = Array.IndexOf(listArr, 0x501B);//確認したいプロパティIDを指定
 
-                if (wow >= 0)//含まれているかどうか
+                if (ndx >= 0)//含まれているかどうか
                 {
-                    PropertyItem pp = image.PropertyItems[wow];//入っているかと対応するindexまでとってける
-                    byte[] jpgThumbnailData = pp.Value;//value値としてデータがはいってる
+                    PropertyItem pi = image.PropertyItems[ndx];//入っているかと対応するindexまでとってける
+                    byte[] jpgThumbnailData = pi.Value;//value値としてデータがはいってる
                     image.Dispose();
                     image = (Image)imgcv.ConvertFrom(jpgThumbnailData);
 
-                    tft = true;
+                    use_thumbnail = true;
                 }
                 else
                 {
@@ -43,37 +43,37 @@ namespace ExifChecker
                     image.Dispose();
                     image = Image.FromFile(imagename);
                 }
-                float hoge1, hoge2;
+                float wdecimal, hdecimal;
                 if (image.Width < image.Height)
                 {
                     image.RotateFlip(RotateFlipType.Rotate270FlipNone);
-                    hoge1 = (float)image.Width / this.panel1.Width;
-                    hoge2 = (float)image.Height / this.panel1.Height;
+                    wdecimal = (float)image.Width / this.panel1.Width;
+                    hdecimal = (float)image.Height / this.panel1.Height;
                 }
                 else
                 {
-                    hoge1 = (float)image.Width / this.panel1.Width;
-                    hoge2 = (float)image.Height / this.panel1.Height;
+                    wdecimal = (float)image.Width / this.panel1.Width;
+                    hdecimal = (float)image.Height / this.panel1.Height;
                 }
 
                 float zoom;
-                if (hoge1 > hoge2) zoom = hoge1;
-                else zoom = hoge2;
+                if (wdecimal > hdecimal) zoom = wdecimal;
+                else zoom = hdecimal;
 
-                if (!tft)
+                if (!use_thumbnail)
                 {
                     newImage = image.GetThumbnailImage((int)(image.Width / zoom), (int)(image.Height / zoom), null, System.IntPtr.Zero);//リサイズ
                 }
                 else { newImage = image; }
 
-                hoge1 = (float)newImage.Width / this.panel1.Width;
-                hoge2 = (float)newImage.Height / this.panel1.Height;
+                wdecimal = (float)newImage.Width / this.panel1.Width;
+                hdecimal = (float)newImage.Height / this.panel1.Height;
 
 
-                if (hoge1 > hoge2) zoom = hoge1;
-                else zoom = hoge2;
+                if (wdecimal > hdecimal) zoom = wdecimal;
+                else zoom = hdecimal;
                 
-                if (tft)
+                if (use_thumbnail)
                 {
                     g.DrawImage(newImage,
                     (this.panel1.Width - newImage.Width / zoom) / 2,

@@ -202,7 +202,7 @@ namespace ExifChecker
             Image img = null;
             Image img2 = null;
             ImageConverter converter = new ImageConverter();
-            bool flag = false;
+            bool use_thumbnail = false;
             broken_image[num] = false;
             try
             {
@@ -213,12 +213,12 @@ namespace ExifChecker
                 if (ndx >= 0)
                 {
                     PropertyItem pi = img.PropertyItems[ndx];
-                    byte[] rotint = pi.Value;
+                    byte[] jpgThumbnailData = pi.Value;
                     
                     img.Dispose();
-                    img = (Image)converter.ConvertFrom(rotint);
+                    img = (Image)converter.ConvertFrom(jpgThumbnailData);
                     
-                    flag = true;
+                    use_thumbnail = true;
                 }
                 else
                 {
@@ -241,31 +241,31 @@ namespace ExifChecker
                     wdecimal = ((float)img.Width / panel1.Width);
                     hdecimal = ((float)img.Height / panel1.Height);
                 }
-                float num2;
+                float zoom;
                 if(wdecimal > hdecimal)
-                    num2 = wdecimal ;
+                    zoom = wdecimal ;
                 else
-                    num2 = hdecimal;
+                    zoom = hdecimal;
 
-                if (flag == false)
-                    img2 = img.GetThumbnailImage((int)(img.Width / num2), (int)(img.Height / num2), null, System.IntPtr.Zero);
+                if (use_thumbnail == false)
+                    img2 = img.GetThumbnailImage((int)(img.Width / zoom), (int)(img.Height / zoom), null, System.IntPtr.Zero);
                 else
                     img2 = img;
 
                 wdecimal = ((float)img2.Width / panel1.Width);
                 hdecimal = ((float)img2.Height / panel1.Height);
                 if (wdecimal > hdecimal)
-                    num2 = wdecimal;
+                    zoom = wdecimal;
                 else
-                    num2 = hdecimal;
+                    zoom = hdecimal;
                 
-                if(flag == true)
-                    g.DrawImage(img2, (float)(panel1.Width - (float)img2.Width / num2) / 2,
-                    (float)(panel1.Height - (float)img2.Height / num2) / 2,
-                    (float)img2.Width / num2, (float)img2.Height / num2);
+                if(use_thumbnail == true)
+                    g.DrawImage(img2, (float)(panel1.Width - (float)img2.Width / zoom) / 2,
+                    (float)(panel1.Height - (float)img2.Height / zoom) / 2,
+                    (float)img2.Width / zoom, (float)img2.Height / zoom);
                 else
-                    g.DrawImage(img2, (float)(panel1.Width - (float)img2.Width / num2) / 2,
-                    (float)(panel1.Height - (float)img2.Height / num2) / 2,
+                    g.DrawImage(img2, (float)(panel1.Width - (float)img2.Width / zoom) / 2,
+                    (float)(panel1.Height - (float)img2.Height / zoom) / 2,
                     (float)img2.Width, (float)img2.Height);
             }
             catch
