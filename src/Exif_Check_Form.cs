@@ -132,9 +132,9 @@ namespace ExifChecker
                                 string line = sr.ReadLine();
 
                                 Match result = Regex.Match(line, @"(?<=^" + pr.Id.ToString() + @",)\S+");
-                                if (result.Value.ToString() != "")
+                                if (result.Value != "")
                                 {
-                                    ans = result.Value.ToString();
+                                    ans = result.Value;
                                 }
                             }
                             sr.Close();

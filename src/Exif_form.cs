@@ -260,13 +260,13 @@ namespace ExifChecker
                     zoom = hdecimal;
                 
                 if(use_thumbnail == true)
-                    g.DrawImage(img2, (float)(panel1.Width - (float)img2.Width / zoom) / 2,
-                    (float)(panel1.Height - (float)img2.Height / zoom) / 2,
-                    (float)img2.Width / zoom, (float)img2.Height / zoom);
+                    g.DrawImage(img2, (panel1.Width - img2.Width / zoom) / 2,
+                    (panel1.Height - img2.Height / zoom) / 2,
+                    img2.Width / zoom, img2.Height / zoom);
                 else
-                    g.DrawImage(img2, (float)(panel1.Width - (float)img2.Width / zoom) / 2,
-                    (float)(panel1.Height - (float)img2.Height / zoom) / 2,
-                    (float)img2.Width, (float)img2.Height);
+                    g.DrawImage(img2, (panel1.Width - img2.Width / zoom) / 2,
+                    (panel1.Height - img2.Height / zoom) / 2,
+                    img2.Width, img2.Height);
             }
             catch
             {
