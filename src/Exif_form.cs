@@ -23,7 +23,7 @@ namespace ExifChecker
         private int end_page;
         private bool[] broken_image;
         private bool Error_load;
-        private bool Enabled = false;
+        private bool load_completed = false;
         private string[] jpgFiles;
         private LoadMessageForm LM_form;
         private Panel[] panels;
@@ -168,7 +168,7 @@ namespace ExifChecker
                 LM_form.Close();
             pagelabel.Text = now_page.ToString() + " / " + end_page.ToString();
             panel_drawing();
-            Enabled = true;
+            load_completed = true;
         }
 
         //描画
@@ -384,7 +384,7 @@ namespace ExifChecker
         //前のページボタン
         private void notSelectButton1_Click(object sender, EventArgs e)
         {
-            if (photo_num > 7 && Enabled)
+            if (photo_num > 7 && load_completed)
             {
                 photo_num = photo_num - 8;
                 now_page--;
@@ -396,7 +396,7 @@ namespace ExifChecker
         //前の最初ページボタン
         private void notSelectButton2_Click(object sender, EventArgs e)
         {
-            if (photo_num > 7 && Enabled)
+            if (photo_num > 7 && load_completed)
             {
                 photo_num = 0;
                 now_page = 1;
@@ -408,7 +408,7 @@ namespace ExifChecker
         //次ページボタン
         private void notSelectButton3_Click(object sender, EventArgs e)
         {
-            if (photo_num + 8 < leng && Enabled)
+            if (photo_num + 8 < leng && load_completed)
             {
                 photo_num = photo_num + 8;
                 now_page++;
@@ -420,7 +420,7 @@ namespace ExifChecker
         //次の最終ページ
         private void notSelectButton4_Click(object sender, EventArgs e)
         {
-            if (photo_num + 8 < leng && Enabled)
+            if (photo_num + 8 < leng && load_completed)
             {
                 if (leng % 8 != 0)
                     photo_num = leng - leng % 8;
@@ -496,14 +496,14 @@ namespace ExifChecker
         //form close
         private void nextbutton_Click(object sender, EventArgs e)
         {
-            if (Enabled)
+            if (load_completed)
             Close();
         }
 
         //終了処理
         private void endbutton_Click(object sender, EventArgs e)
         {
-            if (Enabled)
+            if (load_completed)
             {
                 Program.EndApplication = true;
                 Close();
@@ -527,7 +527,7 @@ namespace ExifChecker
 
         private void exif_check_panel(object sender, EventArgs e)
         {
-            if (Enabled)
+            if (load_completed)
             {
                 for (int i = 0; 8 > i && photo_num + i < leng; i++)
                 {

@@ -21,7 +21,7 @@ namespace ExifChecker.Tests
             Program.drivename = dir;
             Exif_form form = new Exif_form();
             form.Show();
-            PumpUntil(() => Field<bool>(form, "Enabled"));
+            PumpUntil(() => Field<bool>(form, "load_completed"));
             return form;
         }
 
